@@ -43,10 +43,13 @@ namespace ReportDesigner.Tests
                 Sample.Field<Button>(form, "previewBtn").PerformClick();
                 var preview = Sample.Field<ReportPreviewForm>(form, "_previewForm");
                 var label = Sample.Field<List<object>>(form, "_localizedObjects").OfType<LocalizedReportLabelElement>().Single();
+                var ctrl = Sample.Field<Control>(preview, "_ctrl");
+                var redrawn = false;
+                ctrl.Invalidated += (sender, e) => redrawn = true;
 
                 label.BackColor = Color.Red;
 
-                var ctrl = Sample.Field<Control>(preview, "_ctrl");
+                Assert.True(redrawn);
                 using (var bitmap = new Bitmap(ctrl.Width, ctrl.Height))
                 {
                     ctrl.DrawToBitmap(bitmap, new Rectangle(Point.Empty, ctrl.Size));
