@@ -135,10 +135,12 @@ namespace PellaRa.LineGene.Reports.Designer
             // ContentAlignment's values are 1, 2, 4 for the top row, 16, 32, 64 for the middle and
             // 256, 512, 1024 for the bottom, so a power of two gives both directions.
             var value = (int)alignment;
-            var format = new StringFormat();
-            format.Alignment = (value & 0x111) != 0 ? StringAlignment.Near : (value & 0x222) != 0 ? StringAlignment.Center : StringAlignment.Far;
-            format.LineAlignment = value < 0x10 ? StringAlignment.Near : value < 0x100 ? StringAlignment.Center : StringAlignment.Far;
-            g.DrawString(text, font, Brushes.Black, rect, format);
+            using (var format = new StringFormat())
+            {
+                format.Alignment = (value & 0x111) != 0 ? StringAlignment.Near : (value & 0x222) != 0 ? StringAlignment.Center : StringAlignment.Far;
+                format.LineAlignment = value < 0x10 ? StringAlignment.Near : value < 0x100 ? StringAlignment.Center : StringAlignment.Far;
+                g.DrawString(text, font, Brushes.Black, rect, format);
+            }
         }
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace PellaRa.LineGene.Reports.Designer
         /// <summary>
         /// 模板目录中的模板文件名
         /// </summary>
-        public const string TemplateFileName = "report_template.xml";
+        private const string TemplateFileName = "report_template.xml";
 
         private static readonly XmlSerializer serializer = new XmlSerializer(typeof(ReportDocument));
 
