@@ -63,7 +63,7 @@ public partial class ReportPreviewForm : Form
         Graphics g = e.Graphics;
         Color backBegin = Color.FromArgb(0, 175, 252);
         Color backEnd = Color.FromArgb(1, 129, 240);
-        Brush brush = new LinearGradientBrush(pageTitlePanel.ClientRectangle, backBegin, backEnd, LinearGradientMode.Vertical);
+        using Brush brush = new LinearGradientBrush(pageTitlePanel.ClientRectangle, backBegin, backEnd, LinearGradientMode.Vertical);
         g.FillRectangle(brush, pageTitlePanel.ClientRectangle);
     }
 
