@@ -93,7 +93,7 @@ partial class ReportPreviewForm
         this.Name = "ReportPreviewForm";
         this.ShowInTaskbar = false;
         this.Text = "Preview";
-        this.Load += new System.EventHandler(this.CoolPrintPreviewDialog_Load);
+        this.Load += new System.EventHandler(this.ReportPreviewForm_Load);
         this.Paint += new System.Windows.Forms.PaintEventHandler(this.pageTitlePanel_Paint);
         this.pageTitlePanel.ResumeLayout(false);
         this.pageTitlePanel.PerformLayout();

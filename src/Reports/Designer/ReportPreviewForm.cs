@@ -67,7 +67,7 @@ public partial class ReportPreviewForm : Form
         g.FillRectangle(brush, pageTitlePanel.ClientRectangle);
     }
 
-    private void CoolPrintPreviewDialog_Load(object sender, EventArgs e)
+    private void ReportPreviewForm_Load(object sender, EventArgs e)
     {
         // Centres the title across the client width.
         windowTitle.Left = ((base.ClientRectangle.Width - windowTitle.Width) / 2);
