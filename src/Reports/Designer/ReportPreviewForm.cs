@@ -53,8 +53,8 @@ public partial class ReportPreviewForm : Form
     /// </summary>
     private void pageTitlePanel_MouseDown(object sender, MouseEventArgs e)
     {
-        ReportPreviewForm.ReleaseCapture();
-        ReportPreviewForm.SendMessage(base.Handle, ReportPreviewForm.WM_SYSCOMMAND, ReportPreviewForm.SC_MOVE + ReportPreviewForm.HTCAPTION, 0);
+        ReleaseCapture();
+        SendMessage(this.Handle, WM_SYSCOMMAND, SC_MOVE + HTCAPTION, 0);
     }
 
     private void pageTitlePanel_Paint(object sender, PaintEventArgs e)
@@ -70,7 +70,7 @@ public partial class ReportPreviewForm : Form
     private void ReportPreviewForm_Load(object sender, EventArgs e)
     {
         // Centres the title across the client width.
-        windowTitle.Left = ((base.ClientRectangle.Width - windowTitle.Width) / 2);
+        windowTitle.Left = (this.ClientRectangle.Width - windowTitle.Width) / 2;
         windowTitle.BringToFront();
         // The region is built from the size at Load, so it matches the size set by Preview before
         // the first show.
@@ -80,19 +80,16 @@ public partial class ReportPreviewForm : Form
     #region 圆角
     public void SetWindowRegion()
     {
-        System.Drawing.Drawing2D.GraphicsPath FormPath;
         Rectangle rect = new Rectangle(0, 0, this.Width, this.Height);
-        FormPath = GetRoundedRectPath(rect, 10);
-        this.Region = new Region(FormPath);
+        this.Region = new Region(GetRoundedRectPath(rect, 10));
     }
 
     /// <summary>
-    /// Adds the corner arcs clockwise from the top-left. Each arc box is radius pixels square, so
-    /// radius 10 gives 10-pixel corner boxes.
+    /// Adds the corner arcs clockwise from the top-left. Each arc box is diameter pixels square,
+    /// so diameter 10 gives 10-pixel corner boxes.
     /// </summary>
-    private GraphicsPath GetRoundedRectPath(Rectangle rect, int radius)
+    private GraphicsPath GetRoundedRectPath(Rectangle rect, int diameter)
     {
-        int diameter = radius;
         Rectangle arcRect = new Rectangle(rect.Location, new Size(diameter, diameter));
         GraphicsPath path = new GraphicsPath();
 
