@@ -19,7 +19,6 @@ internal class LocalizedReportMeltCurveElement : LocalizedReportContentElement
     public ReportCurveElement CurveElement => (ReportCurveElement)Element;
 
     #region 外观
-    //■- Appearance
 
     /// <summary>
     /// 标题

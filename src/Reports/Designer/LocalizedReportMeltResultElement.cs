@@ -20,7 +20,6 @@ internal class LocalizedReportMeltResultElement : LocalizedReportContentElement
     public ReportTableElement TableElement => (ReportTableElement)Element;
 
     #region 外观
-    //■- Appearance
 
     /// <summary>
     /// 表头字体
